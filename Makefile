@@ -1,4 +1,4 @@
-bin/Kangapi.dll: Controllers/*.cs */src/*.cs Global.asax.cs
+bin/Kangapi.dll: Controllers/*.cs */*/*/*.cs Global.asax.cs
 	mkdir -p bin
 	mcs -t:library -out:$@ -r:System.Drawing -r:System.Web -r:System.Web.Mvc $^
 
